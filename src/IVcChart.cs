@@ -189,4 +189,11 @@ namespace VtChartLib6
         [return: MarshalAs(UnmanagedType.Interface)]
         ChartPart GetSelectedPartEx();
     }
+
+    [ComImport()]
+    [Guid("2C724C58-A87B-11D1-8027-00A0C903B2B1")]
+    [TypeLibType((short)4304)]
+    public interface ChartPart
+    {
+    }
 }

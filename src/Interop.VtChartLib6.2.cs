@@ -149,6 +149,51 @@ namespace VtChartLib6
     [ComVisible(false)]
     public delegate void IVcChartEvents_TitleUpdatedEventHandler([In, MarshalAs(UnmanagedType.I2)] ref short updateFlags);
 
+    [ComImport, Guid("2C724C5A-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)4304)]
+    public interface CancelEvent
+    {
+    }
+
+    public interface IVcChartEvents_Event
+    {
+        event IVcChartEvents_KeyDownEventHandler KeyDown;
+        event IVcChartEvents_KeyPressEventHandler KeyPress;
+        event IVcChartEvents_KeyUpEventHandler KeyUp;
+        event IVcChartEvents_LegendActivatedEventHandler LegendActivated;
+        event IVcChartEvents_LegendSelectedEventHandler LegendSelected;
+        event IVcChartEvents_LegendUpdatedEventHandler LegendUpdated;
+        event IVcChartEvents_MouseDownEventHandler MouseDown;
+        event IVcChartEvents_MouseMoveEventHandler MouseMove;
+        event IVcChartEvents_MouseUpEventHandler MouseUp;
+        event IVcChartEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        event IVcChartEvents_OLEDragDropEventHandler OLEDragDrop;
+        event IVcChartEvents_OLEDragOverEventHandler OLEDragOver;
+        event IVcChartEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        event IVcChartEvents_OLESetDataEventHandler OLESetData;
+        event IVcChartEvents_OLEStartDragEventHandler OLEStartDrag;
+        event IVcChartEvents_PartActivatedEventHandler PartActivated;
+        event IVcChartEvents_PartSelectedEventHandler PartSelected;
+        event IVcChartEvents_PartUpdatedEventHandler PartUpdated;
+        event IVcChartEvents_PlotActivatedEventHandler PlotActivated;
+        event IVcChartEvents_PlotSelectedEventHandler PlotSelected;
+        event IVcChartEvents_PlotUpdatedEventHandler PlotUpdated;
+        event IVcChartEvents_PointActivatedEventHandler PointActivated;
+        event IVcChartEvents_PointLabelActivatedEventHandler PointLabelActivated;
+        event IVcChartEvents_PointLabelSelectedEventHandler PointLabelSelected;
+        event IVcChartEvents_PointLabelUpdatedEventHandler PointLabelUpdated;
+        event IVcChartEvents_PointSelectedEventHandler PointSelected;
+        event IVcChartEvents_PointUpdatedEventHandler PointUpdated;
+        event IVcChartEvents_SeriesActivatedEventHandler SeriesActivated;
+        event IVcChartEvents_SeriesLabelActivatedEventHandler SeriesLabelActivated;
+        event IVcChartEvents_SeriesLabelSelectedEventHandler SeriesLabelSelected;
+        event IVcChartEvents_SeriesLabelUpdatedEventHandler SeriesLabelUpdated;
+        event IVcChartEvents_SeriesSelectedEventHandler SeriesSelected;
+        event IVcChartEvents_SeriesUpdatedEventHandler SeriesUpdated;
+        event IVcChartEvents_TitleActivatedEventHandler TitleActivated;
+        event IVcChartEvents_TitleSelectedEventHandler TitleSelected;
+        event IVcChartEvents_TitleUpdatedEventHandler TitleUpdated;
+    }
+
     /// <summary>
     /// COM interface for a colour object, with the GUID that ties it to the type library. Dual, so
     /// calls may go through the vtable or IDispatch. The DefaultMember attribute makes "Color" the
@@ -348,6 +393,11 @@ namespace VtChartLib6
         /// </summary>
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Set([In, MarshalAs(UnmanagedType.I4)] int X, [In, MarshalAs(UnmanagedType.I4)] int Y);
+    }
+
+    [ComImport, Guid("2C724C22-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)4304)]
+    public interface Label
+    {
     }
 
     [ComImport, Guid("2C724C24-A87B-11D1-8027-00A0C903B2B1"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]

@@ -10,7 +10,6 @@ namespace VtChartLib6
     using System.Collections;
     using InteropService = System.Runtime.InteropServices;
     using Microsoft.Win32;
-    using StdType;
 
     [Guid("D8898461-742F-11CF-8AEA-00AA00C00905")]
     public enum OLEDropConstants
@@ -270,6 +269,11 @@ namespace VtChartLib6
         extern public virtual void Select();
     }
 
+    [ComImport, Guid("2C724C08-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(LegendClass))]
+    public interface Legend : IVcLegend
+    {
+    }
+
     [ComImport, TypeLibType((short)4304), Guid("2C724C04-A87B-11D1-8027-00A0C903B2B1")]
     [DefaultMember("_Text")]
     public interface IVcTitle
@@ -291,6 +295,11 @@ namespace VtChartLib6
         extern public virtual void Select();
     }
 
+    [ComImport, Guid("2C724C04-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(TitleClass))]
+    public interface Title : IVcTitle
+    {
+    }
+
     [ComImport, TypeLibType((short)2), Guid("2C724BE9-A87B-11D1-8027-00A0C903B2B1"), ClassInterface((short)0)]
     public class LCoorClass : IVcLCoor, LCoor
     {
@@ -300,6 +309,11 @@ namespace VtChartLib6
 #endif
         ]
         extern public virtual void Set([In] int X, [In] int Y);
+    }
+
+    [ComImport, Guid("2C724BE8-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(LCoorClass))]
+    public interface LCoor : IVcLCoor
+    {
     }
 
     [ComImport, TypeLibType((short)2), Guid("2C724C25-A87B-11D1-8027-00A0C903B2B1"), ClassInterface((short)0)]
@@ -324,6 +338,11 @@ namespace VtChartLib6
         extern public virtual Label get_Item([In] short LabelIndex);
     }
 
+    [ComImport, Guid("2C724C24-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(LabelsClass))]
+    public interface Labels : IVcLabels
+    {
+    }
+
     [ComImport, TypeLibType((short)4304), Guid("2C724C4E-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcPie
     {
@@ -341,6 +360,11 @@ namespace VtChartLib6
 #endif
         ]
         extern public virtual void Set([In] float ThicknessRatio, [In] float TopRadiusRatio);
+    }
+
+    [ComImport, Guid("2C724C4E-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(PieClass))]
+    public interface Pie : IVcPie
+    {
     }
 
     [ComImport, TypeLibType((short)4304), Guid("2C724BF0-A87B-11D1-8027-00A0C903B2B1")]
@@ -373,6 +397,11 @@ namespace VtChartLib6
         extern public virtual LCoor PointToPixel([In] float X, [In] float Y, [In] float Z);
     }
 
+    [ComImport, Guid("2C724C42-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(PlotClass))]
+    public interface Plot : IVcPlot
+    {
+    }
+
     [ComImport, TypeLibType((short)4304), Guid("2C724C48-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcPrintInformation
     {
@@ -390,6 +419,11 @@ namespace VtChartLib6
 #endif
         ]
         extern public virtual void PrintCopies([In] short numberOfCopies);
+    }
+
+    [ComImport, Guid("2C724C48-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(PrintInformationClass))]
+    public interface PrintInformation : IVcPrintInformation
+    {
     }
 
     [ComImport, TypeLibType((short)4304), Guid("2C724C0E-A87B-11D1-8027-00A0C903B2B1")]
@@ -424,6 +458,11 @@ namespace VtChartLib6
         extern public virtual void Set([In] float X, [In] float Y, [In] float Z, [In] float Intensity);
     }
 
+    [ComImport, Guid("2C724C0C-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(LightSourceClass))]
+    public interface LightSource : IVcLightSource
+    {
+    }
+
     [ComImport, Guid("2C724C0F-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)2), ClassInterface((short)0)]
     public class LightSourcesClass : IVcLightSources, LightSources, IEnumerable
     {
@@ -454,6 +493,11 @@ namespace VtChartLib6
             SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern public virtual LightSource get__Item([In] short Index);
+    }
+
+    [ComImport, Guid("2C724C0E-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(LightSourcesClass))]
+    public interface LightSources : IVcLightSources
+    {
     }
 
     [ComImport, TypeLibType((short)4304), Guid("2C724C16-A87B-11D1-8027-00A0C903B2B1")]
@@ -500,6 +544,11 @@ namespace VtChartLib6
         extern public virtual Series get__Item([In] short Index);
     }
 
+    [ComImport, Guid("2C724C30-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(SeriesCollectionClass))]
+    public interface SeriesCollection : IVcSeriesCollection
+    {
+    }
+
     [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C2F-A87B-11D1-8027-00A0C903B2B1")]
     public class SeriesClass : IVcSeries, Series
     {
@@ -519,6 +568,11 @@ namespace VtChartLib6
         extern public virtual VtChSeriesType get_TypeByChartType([In] VtChChartType chartType);
     }
 
+    [ComImport, Guid("2C724C2E-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(SeriesClass))]
+    public interface Series : IVcSeries
+    {
+    }
+
     [ComImport, TypeLibType((short)4304), Guid("2C724C12-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcView3d
     {
@@ -536,6 +590,11 @@ namespace VtChartLib6
 #endif
         ]
         extern public virtual void Set([In] float Rotation, [In] float Elevation);
+    }
+
+    [ComImport, Guid("2C724C12-A87B-11D1-8027-00A0C903B2B1"), CoClass(typeof(View3dClass))]
+    public interface View3d : IVcView3d
+    {
     }
 
     [ComImport, TypeLibType((short)4304), Guid("2C724C2E-A87B-11D1-8027-00A0C903B2B1")]

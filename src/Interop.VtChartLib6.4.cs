@@ -23,6 +23,12 @@ namespace VtChartLib6 {
         public virtual extern void Set([System.Runtime.InteropServices.InAttribute()] VtChPieWeightBasis Basis, [System.Runtime.InteropServices.InAttribute()] VtChPieWeightStyle Style);
     }
     
+    [System.Runtime.InteropServices.GuidAttribute("2C724C16-A87B-11D1-8027-00A0C903B2B1")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WeightingClass))]
+    public interface Weighting : IVcWeighting {
+    }
+    
 
     /// <summary>
     /// The Guid and the member values have to match the type library, because these integers are

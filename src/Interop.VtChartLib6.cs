@@ -26,6 +26,13 @@ namespace VtChartLib6
         public virtual extern void Select();
     }
     
+    [GuidAttribute("2C724C26-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(DataPointLabelClass))]
+    public interface DataPointLabel : IVcDataPointLabel
+    {
+    }
+    
     [GuidAttribute("2C724C29-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
     [TypeLibTypeAttribute(((short)(2)))]
@@ -40,6 +47,13 @@ namespace VtChartLib6
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(8)]
         public virtual extern void Select();
+    }
+    
+    [GuidAttribute("2C724C28-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(DataPointClass))]
+    public interface DataPoint : IVcDataPoint
+    {
     }
     
     [GuidAttribute("2C724C2B-A87B-11D1-8027-00A0C903B2B1")]
@@ -73,6 +87,13 @@ namespace VtChartLib6
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(2)]
         public virtual extern DataPoint get__Item([In()] short Index);
+    }
+    
+    [GuidAttribute("2C724C2A-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(DataPointsClass))]
+    public interface DataPoints : IVcDataPoints
+    {
     }
     
     [GuidAttribute("2334D2B2-713E-11CF-8AE5-00AA00C00905")]
@@ -112,6 +133,13 @@ namespace VtChartLib6
         public virtual extern void SetData(
                 [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] object vValue, 
                 [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] object vFormat);
+    }
+    
+    [GuidAttribute("2334D2B1-713E-11CF-8AE5-00AA00C00905")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(DataObjectClass))]
+    public interface DataObject : IVBDataObject
+    {
     }
     
     [GuidAttribute("2334D2B1-713E-11CF-8AE5-00AA00C00905")]
@@ -179,6 +207,13 @@ namespace VtChartLib6
     }
     
     [GuidAttribute("2334D2B3-713E-11CF-8AE5-00AA00C00905")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(DataObjectFilesClass))]
+    public interface DataObjectFiles : IVBDataObjectFiles
+    {
+    }
+    
+    [GuidAttribute("2334D2B3-713E-11CF-8AE5-00AA00C00905")]
     [TypeLibTypeAttribute(((short)(0x10d0)))]
     [ComImportAttribute()]
     public interface IVBDataObjectFiles : System.Collections.IEnumerable
@@ -220,6 +255,13 @@ namespace VtChartLib6
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern void Set(float InteriorRatio, short Sides);
+    }
+    
+    [GuidAttribute("2C724C4C-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(DoughnutClass))]
+    public interface Doughnut : IVcDoughnut
+    {
     }
     
     /// <summary>
@@ -272,6 +314,20 @@ namespace VtChartLib6
         [DispId(3)]
         public virtual extern void Remove([In()] short Index);
     }
+    
+    [GuidAttribute("2C724C56-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(AttributesClass))]
+    public interface Attributes : IVcAttributes
+    {
+    }
+
+    [GuidAttribute("2C724C54-A87B-11D1-8027-00A0C903B2B1")]
+    [TypeLibTypeAttribute(((short)(0x10d0)))]
+    [ComImportAttribute()]
+    public interface Attribute
+    {
+    }
 
     [GuidAttribute("2C724C56-A87B-11D1-8027-00A0C903B2B1")]
     [TypeLibTypeAttribute(((short)(0x10d0)))]
@@ -320,6 +376,13 @@ namespace VtChartLib6
         public virtual extern void Set(float X, float Y);
     }
     
+    [GuidAttribute("2C724BE4-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(CoorClass))]
+    public interface Coor : IVcCoor
+    {
+    }
+    
     [GuidAttribute("2C724BE7-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
     [TypeLibTypeAttribute(((short)(2)))]
@@ -332,6 +395,13 @@ namespace VtChartLib6
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern void Set(float X, float Y, float Z);
+    }
+    
+    [GuidAttribute("2C724BE6-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(Coor3Class))]
+    public interface Coor3 : IVcCoor3
+    {
     }
     
     [System.Reflection.DefaultMemberAttribute("_Text")]
@@ -348,6 +418,13 @@ namespace VtChartLib6
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern void Select();
+    }
+    
+    [GuidAttribute("2C724C06-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FootnoteClass))]
+    public interface Footnote : IVcFootnote
+    {
     }
     
     [GuidAttribute("2C724C0B-A87B-11D1-8027-00A0C903B2B1")]
@@ -495,6 +572,13 @@ namespace VtChartLib6
             [In()] short nullFlag);
     }
     
+    [GuidAttribute("2C724C0A-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(DataGridClass))]
+    public interface DataGrid : IVcDataGrid
+    {
+    }
+    
     /// <summary>
     /// These values are passed as the short sFormat to the data object methods.
     /// </summary>
@@ -541,5 +625,12 @@ namespace VtChartLib6
         public virtual extern void set_Frequency(
             [In()] short Index, 
             [In()] short Frequency);
+    }
+    
+    [GuidAttribute("2C724C52-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(DateScaleClass))]
+    public interface DateScale : IVcDateScale
+    {
     }
 }

@@ -176,5 +176,119 @@ namespace VtChartLib6 {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(81)]
         public virtual extern void WritePictureToFileEx([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string FileName, [InAttribute()] VtPictureType pictureType, [InAttribute()] short options, [InAttribute()] [ComAliasNameAttribute("StdType.OLE_XSIZE_PIXELS")] int Width, [InAttribute()] [ComAliasNameAttribute("StdType.OLE_YSIZE_PIXELS")] int height);
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_KeyDownEventHandler KeyDown;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_KeyPressEventHandler KeyPress;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_KeyUpEventHandler KeyUp;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_LegendActivatedEventHandler LegendActivated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_LegendSelectedEventHandler LegendSelected;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_LegendUpdatedEventHandler LegendUpdated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_MouseDownEventHandler MouseDown;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_MouseMoveEventHandler MouseMove;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_MouseUpEventHandler MouseUp;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_OLEDragDropEventHandler OLEDragDrop;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_OLEDragOverEventHandler OLEDragOver;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_OLESetDataEventHandler OLESetData;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_OLEStartDragEventHandler OLEStartDrag;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PartActivatedEventHandler PartActivated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PartSelectedEventHandler PartSelected;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PartUpdatedEventHandler PartUpdated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PlotActivatedEventHandler PlotActivated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PlotSelectedEventHandler PlotSelected;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PlotUpdatedEventHandler PlotUpdated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PointActivatedEventHandler PointActivated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PointLabelActivatedEventHandler PointLabelActivated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PointLabelSelectedEventHandler PointLabelSelected;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PointLabelUpdatedEventHandler PointLabelUpdated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PointSelectedEventHandler PointSelected;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_PointUpdatedEventHandler PointUpdated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_SeriesActivatedEventHandler SeriesActivated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_SeriesLabelActivatedEventHandler SeriesLabelActivated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_SeriesLabelSelectedEventHandler SeriesLabelSelected;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_SeriesLabelUpdatedEventHandler SeriesLabelUpdated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_SeriesSelectedEventHandler SeriesSelected;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_SeriesUpdatedEventHandler SeriesUpdated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_TitleActivatedEventHandler TitleActivated;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_TitleSelectedEventHandler TitleSelected;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IVcChartEvents_TitleUpdatedEventHandler TitleUpdated;
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("2C724BE1-A87B-11D1-8027-00A0C903B2B1")]
+    [CoClassAttribute(typeof(VtChartClass))]
+    public interface VtChart : IVcChart, IVcChartEvents_Event {
     }
 }

@@ -22,4 +22,10 @@ namespace VtChartLib6 {
         [DispIdAttribute(5)]
         public virtual extern void Set([InAttribute()] short Red, [InAttribute()] short Green, [InAttribute()] short Blue);
     }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("2C724BEC-A87B-11D1-8027-00A0C903B2B1")]
+    [CoClassAttribute(typeof(VtColorClass))]
+    public interface VtColor : IVcColor {
+    }
 }

@@ -26,4 +26,10 @@ namespace VtChartLib6 {
         [DispIdAttribute(6)]
         public virtual extern void Draw([InAttribute()] [ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC, [InAttribute()] int top, [InAttribute()] int left, [InAttribute()] int bottom, [InAttribute()] int right, [InAttribute()] VtPictureMapType Map);
     }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("2C724BF0-A87B-11D1-8027-00A0C903B2B1")]
+    [CoClassAttribute(typeof(VtPictureClass))]
+    public interface VtPicture : IVcPicture {
+    }
 }
