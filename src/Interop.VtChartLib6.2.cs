@@ -154,6 +154,7 @@ namespace VtChartLib6
     {
     }
 
+    [ComEventInterface(typeof(IVcChartEvents), typeof(IVcChartEvents_EventProvider)), ComVisible(false)]
     public interface IVcChartEvents_Event
     {
         event IVcChartEvents_KeyDownEventHandler KeyDown;
