@@ -261,11 +261,7 @@ namespace VtChartLib6
     [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C09-A87B-11D1-8027-00A0C903B2B1")]
     public class LegendClass : IVcLegend, Legend
     {
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)
-#if !NOPID
-        , DispId(5)
-#endif
-        ]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(5)]
         extern public virtual void Select();
     }
 
@@ -287,11 +283,7 @@ namespace VtChartLib6
     [DefaultMember("_Text")]
     public class TitleClass : IVcTitle, Title
     {
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)
-#if !NOPID
-        , DispId(7)
-#endif
-        ]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(7)]
         extern public virtual void Select();
     }
 
@@ -303,11 +295,7 @@ namespace VtChartLib6
     [ComImport, TypeLibType((short)2), Guid("2C724BE9-A87B-11D1-8027-00A0C903B2B1"), ClassInterface((short)0)]
     public class LCoorClass : IVcLCoor, LCoor
     {
-        [MethodImpl(MethodImplOptions.InternalCall)
-#if !NOPID
-        , DispId(3)
-#endif
-        ]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         extern public virtual void Set([In] int X, [In] int Y);
     }
 
@@ -321,20 +309,12 @@ namespace VtChartLib6
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1)
-#if !NOPID
-        , DispId(-4)
-#endif
-        ]
+        [TypeLibFunc(1), DispId(-4)]
         extern public virtual IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [SpecialName
-#if !NOPID
-        , DispId(0)
-#endif
-        ]
+        [SpecialName, DispId(0)]
         extern public virtual Label get_Item([In] short LabelIndex);
     }
 
@@ -354,11 +334,7 @@ namespace VtChartLib6
     [ComImport, Guid("2C724C4F-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)2), ClassInterface((short)0)]
     public class PieClass : IVcPie, Pie
     {
-        [MethodImpl(MethodImplOptions.InternalCall)
-#if !NOPID
-        , DispId(3)
-#endif
-        ]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         extern public virtual void Set([In] float ThicknessRatio, [In] float TopRadiusRatio);
     }
 
@@ -413,11 +389,7 @@ namespace VtChartLib6
     [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C49-A87B-11D1-8027-00A0C903B2B1")]
     public class PrintInformationClass : IVcPrintInformation, PrintInformation
     {
-        [MethodImpl(MethodImplOptions.InternalCall)
-#if !NOPID
-        , DispId(11)
-#endif
-        ]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         extern public virtual void PrintCopies([In] short numberOfCopies);
     }
 
@@ -466,31 +438,15 @@ namespace VtChartLib6
     [ComImport, Guid("2C724C0F-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)2), ClassInterface((short)0)]
     public class LightSourcesClass : IVcLightSources, LightSources, IEnumerable
     {
-        [
-#if !NOPID
-            DispId(-4),
-#endif
-            MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern public virtual IEnumerator GetEnumerator();
-        [
-#if !NOPID
-            DispId(2),
-#endif
-            MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern public virtual LightSource Add([In] float X, [In] float Y, [In] float Z, [In] float Intensity);
-        [
-#if !NOPID
-            DispId(3),
-#endif
-            MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual void Remove([In] short Index);
-        [
-#if !NOPID
-            DispId(4),
-#endif
-            SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
+        [DispId(4), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern public virtual LightSource get__Item([In] short Index);
     }
@@ -527,20 +483,12 @@ namespace VtChartLib6
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1)
-#if !NOPID
-        , DispId(-4)
-#endif
-        ]
+        [TypeLibFunc(1), DispId(-4)]
         extern public virtual IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [SpecialName
-#if !NOPID
-        , DispId(2)
-#endif
-        , TypeLibFunc(64)]
+        [SpecialName, DispId(2), TypeLibFunc(64)]
         extern public virtual Series get__Item([In] short Index);
     }
 
@@ -552,19 +500,11 @@ namespace VtChartLib6
     [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C2F-A87B-11D1-8027-00A0C903B2B1")]
     public class SeriesClass : IVcSeries, Series
     {
-        [MethodImpl(MethodImplOptions.InternalCall)
-#if !NOPID
-        , DispId(16)
-#endif
-        ]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
         extern public virtual void Select();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName
-#if !NOPID
-        , DispId(18)
-#endif
-        ]
+        [SpecialName, DispId(18)]
         extern public virtual VtChSeriesType get_TypeByChartType([In] VtChChartType chartType);
     }
 
@@ -584,11 +524,7 @@ namespace VtChartLib6
     [ComImport, TypeLibType((short)2), Guid("2C724C13-A87B-11D1-8027-00A0C903B2B1"), ClassInterface((short)0)]
     public class View3dClass : IVcView3d, View3d
     {
-        [MethodImpl(MethodImplOptions.InternalCall)
-#if !NOPID
-        , DispId(4)
-#endif
-        ]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         extern public virtual void Set([In] float Rotation, [In] float Elevation);
     }
 
@@ -600,19 +536,11 @@ namespace VtChartLib6
     [ComImport, TypeLibType((short)4304), Guid("2C724C2E-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcSeries
     {
-        [MethodImpl(MethodImplOptions.InternalCall)
-#if !NOPID
-        , DispId(16)
-#endif
-        ]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
         void Select();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName
-#if !NOPID
-        , DispId(18)
-#endif
-        ]
+        [SpecialName, DispId(18)]
         VtChSeriesType get_TypeByChartType([In] VtChChartType chartType);
     }
 }
