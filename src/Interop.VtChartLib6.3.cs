@@ -6,10 +6,7 @@ namespace VtChartLib6
     using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using System.Security;
     using System.Collections;
-    using InteropService = System.Runtime.InteropServices;
-    using Microsoft.Win32;
 
     [Guid("D8898461-742F-11CF-8AEA-00AA00C00905")]
     public enum OLEDropConstants
@@ -228,7 +225,7 @@ namespace VtChartLib6
         VtBrushPatternGrid,
         VtBrushPatternTrellis,
         VtBrushPatternInvertedTrellis,
-        [InteropService.TypeLibVar(64)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         VtBrushPatternCount
     }
 
@@ -241,7 +238,7 @@ namespace VtChartLib6
         VtBrushHatchUpDiagonal,
         VtBrushHatchCross,
         VtBrushHatchDiagonalCross,
-        [InteropService.TypeLibVar(64)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         VtBrushHatchCount
     }
 
