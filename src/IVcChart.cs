@@ -11,7 +11,7 @@ namespace VtChartLib6
     /// </summary>
     [ComImport()]
     [Guid("2C724BE1-A87B-11D1-8027-00A0C903B2B1")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IVcChart
     {
         [DispId(-552)]
@@ -192,7 +192,7 @@ namespace VtChartLib6
 
     [ComImport()]
     [Guid("2C724C58-A87B-11D1-8027-00A0C903B2B1")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ChartPart
     {
     }

@@ -149,7 +149,7 @@ namespace VtChartLib6
     [ComVisible(false)]
     public delegate void IVcChartEvents_TitleUpdatedEventHandler([In, MarshalAs(UnmanagedType.I2)] ref short updateFlags);
 
-    [ComImport, Guid("2C724C5A-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)4304)]
+    [ComImport, Guid("2C724C5A-A87B-11D1-8027-00A0C903B2B1"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface CancelEvent
     {
     }
@@ -396,7 +396,7 @@ namespace VtChartLib6
         void Set([In, MarshalAs(UnmanagedType.I4)] int X, [In, MarshalAs(UnmanagedType.I4)] int Y);
     }
 
-    [ComImport, Guid("2C724C22-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)4304)]
+    [ComImport, Guid("2C724C22-A87B-11D1-8027-00A0C903B2B1"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface Label
     {
     }

@@ -255,7 +255,7 @@ namespace VtChartLib6
         VtChMenuItemLoad
     }
 
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C09-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2C724C09-A87B-11D1-8027-00A0C903B2B1")]
     public class LegendClass : IVcLegend, Legend
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(5)]
@@ -267,7 +267,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C04-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C04-A87B-11D1-8027-00A0C903B2B1")]
     [DefaultMember("_Text")]
     public interface IVcTitle
     {
@@ -276,7 +276,7 @@ namespace VtChartLib6
         void Select();
     }
 
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C05-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2C724C05-A87B-11D1-8027-00A0C903B2B1")]
     [DefaultMember("_Text")]
     public class TitleClass : IVcTitle, Title
     {
@@ -289,7 +289,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)2), Guid("2C724BE9-A87B-11D1-8027-00A0C903B2B1"), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2C724BE9-A87B-11D1-8027-00A0C903B2B1"), ClassInterface(ClassInterfaceType.None)]
     public class LCoorClass : IVcLCoor, LCoor
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
@@ -301,12 +301,12 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)2), Guid("2C724C25-A87B-11D1-8027-00A0C903B2B1"), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2C724C25-A87B-11D1-8027-00A0C903B2B1"), ClassInterface(ClassInterfaceType.None)]
     public class LabelsClass : IVcLabels, Labels, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         extern public virtual IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -320,7 +320,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C4E-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C4E-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcPie
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -328,7 +328,7 @@ namespace VtChartLib6
         void Set([In] float ThicknessRatio, [In] float TopRadiusRatio);
     }
 
-    [ComImport, Guid("2C724C4F-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("2C724C4F-A87B-11D1-8027-00A0C903B2B1"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class PieClass : IVcPie, Pie
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
@@ -340,7 +340,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724BF0-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724BF0-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcPicture
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -352,7 +352,7 @@ namespace VtChartLib6
         void Draw([In] [ComAliasName("StdType.OLE_HANDLE")] int hDC, [In] int top, [In] int left, [In] int bottom, [In] int right, [In] VtPictureMapType Map);
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C42-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C42-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcPlot
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -361,7 +361,7 @@ namespace VtChartLib6
         LCoor PointToPixel([In] float X, [In] float Y, [In] float Z);
     }
 
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C43-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2C724C43-A87B-11D1-8027-00A0C903B2B1")]
     public class PlotClass : IVcPlot, Plot
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -375,7 +375,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C48-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C48-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcPrintInformation
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -383,7 +383,7 @@ namespace VtChartLib6
         void PrintCopies([In] short numberOfCopies);
     }
 
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C49-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2C724C49-A87B-11D1-8027-00A0C903B2B1")]
     public class PrintInformationClass : IVcPrintInformation, PrintInformation
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
@@ -395,12 +395,12 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C0E-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C0E-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcLightSources : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -414,11 +414,11 @@ namespace VtChartLib6
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [SpecialName, TypeLibFunc(64), DispId(4)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(4)]
         LightSource get__Item([In] short Index);
     }
 
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C0D-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2C724C0D-A87B-11D1-8027-00A0C903B2B1")]
     [DefaultMember("_Intensity")]
     public class LightSourceClass : IVcLightSource, LightSource
     {
@@ -432,10 +432,10 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, Guid("2C724C0F-A87B-11D1-8027-00A0C903B2B1"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("2C724C0F-A87B-11D1-8027-00A0C903B2B1"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LightSourcesClass : IVcLightSources, LightSources, IEnumerable
     {
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern public virtual IEnumerator GetEnumerator();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -443,7 +443,7 @@ namespace VtChartLib6
         extern public virtual LightSource Add([In] float X, [In] float Y, [In] float Z, [In] float Intensity);
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual void Remove([In] short Index);
-        [DispId(4), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
+        [DispId(4), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern public virtual LightSource get__Item([In] short Index);
     }
@@ -453,7 +453,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C16-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C16-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcWeighting
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -461,31 +461,31 @@ namespace VtChartLib6
         void Set([In] VtChPieWeightBasis Basis, [In] VtChPieWeightStyle Style);
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C30-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C30-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcSeriesCollection : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [SpecialName, TypeLibFunc(64), DispId(2)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]
         Series get__Item([In] short Index);
     }
 
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C31-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2C724C31-A87B-11D1-8027-00A0C903B2B1")]
     public class SeriesCollectionClass : IVcSeriesCollection, SeriesCollection, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc(1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         extern public virtual IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [SpecialName, DispId(2), TypeLibFunc(64)]
+        [SpecialName, DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern public virtual Series get__Item([In] short Index);
     }
 
@@ -494,7 +494,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("2C724C2F-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2C724C2F-A87B-11D1-8027-00A0C903B2B1")]
     public class SeriesClass : IVcSeries, Series
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
@@ -510,7 +510,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C12-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C12-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcView3d
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -518,7 +518,7 @@ namespace VtChartLib6
         void Set([In] float Rotation, [In] float Elevation);
     }
 
-    [ComImport, TypeLibType((short)2), Guid("2C724C13-A87B-11D1-8027-00A0C903B2B1"), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2C724C13-A87B-11D1-8027-00A0C903B2B1"), ClassInterface(ClassInterfaceType.None)]
     public class View3dClass : IVcView3d, View3d
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
@@ -530,7 +530,7 @@ namespace VtChartLib6
     {
     }
 
-    [ComImport, TypeLibType((short)4304), Guid("2C724C2E-A87B-11D1-8027-00A0C903B2B1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2C724C2E-A87B-11D1-8027-00A0C903B2B1")]
     public interface IVcSeries
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]

@@ -7,8 +7,8 @@ namespace VtChartLib6 {
     /// <summary>
    ///The coClass Weighting.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("2C724C17-A87B-11d1-8027-00A0C903B2B1")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class WeightingClass : IVcWeighting, Weighting {

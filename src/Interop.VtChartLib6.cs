@@ -12,8 +12,8 @@ namespace VtChartLib6
     [System.Reflection.DefaultMemberAttribute("_Text")]
     [GuidAttribute("2C724C27-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class DataPointLabelClass : IVcDataPointLabel, DataPointLabel
     {
         
@@ -35,8 +35,8 @@ namespace VtChartLib6
     
     [GuidAttribute("2C724C29-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class DataPointClass : IVcDataPoint, DataPoint
     {
         
@@ -58,8 +58,8 @@ namespace VtChartLib6
     
     [GuidAttribute("2C724C2B-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class DataPointsClass : IVcDataPoints, DataPoints, System.Collections.IEnumerable
     {
         
@@ -69,7 +69,7 @@ namespace VtChartLib6
         /// from this method rather than from a visible collection member.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -83,7 +83,7 @@ namespace VtChartLib6
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(2)]
         public virtual extern DataPoint get__Item([In()] short Index);
@@ -98,8 +98,8 @@ namespace VtChartLib6
     
     [GuidAttribute("2334D2B2-713E-11CF-8AE5-00AA00C00905")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class DataObjectClass : IVBDataObject, DataObject
     {
         
@@ -143,7 +143,7 @@ namespace VtChartLib6
     }
     
     [GuidAttribute("2334D2B1-713E-11CF-8AE5-00AA00C00905")]
-    [TypeLibTypeAttribute(((short)(0x10d0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImportAttribute()]
     public interface IVBDataObject
     {
@@ -164,8 +164,8 @@ namespace VtChartLib6
     
     [GuidAttribute("2334D2B4-713E-11CF-8AE5-00AA00C00905")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class DataObjectFilesClass : IVBDataObjectFiles, DataObjectFiles, System.Collections.IEnumerable
     {
         
@@ -198,7 +198,7 @@ namespace VtChartLib6
         /// a marshaling exception.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -214,7 +214,7 @@ namespace VtChartLib6
     }
     
     [GuidAttribute("2334D2B3-713E-11CF-8AE5-00AA00C00905")]
-    [TypeLibTypeAttribute(((short)(0x10d0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImportAttribute()]
     public interface IVBDataObjectFiles : System.Collections.IEnumerable
     {
@@ -234,7 +234,7 @@ namespace VtChartLib6
         /// The interface redeclares GetEnumerator with "new" so that DispId -4 and the custom
         /// marshaler apply. The inherited IEnumerable.GetEnumerator carries no COM dispatch id.
         /// </summary>
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -244,8 +244,8 @@ namespace VtChartLib6
 
     [GuidAttribute("2C724C4D-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class DoughnutClass : IVcDoughnut, Doughnut
     {
         /// <summary>
@@ -281,13 +281,13 @@ namespace VtChartLib6
     
     [GuidAttribute("2C724C57-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class AttributesClass : IVcAttributes, Attributes, System.Collections.IEnumerable
     {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -300,7 +300,7 @@ namespace VtChartLib6
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(4)]
         public virtual extern Attribute get__Item([In()] short Index);
@@ -323,14 +323,14 @@ namespace VtChartLib6
     }
 
     [GuidAttribute("2C724C54-A87B-11D1-8027-00A0C903B2B1")]
-    [TypeLibTypeAttribute(((short)(0x10d0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImportAttribute()]
     public interface Attribute
     {
     }
 
     [GuidAttribute("2C724C56-A87B-11D1-8027-00A0C903B2B1")]
-    [TypeLibTypeAttribute(((short)(0x10d0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImportAttribute()]
     public interface IVcAttributes : System.Collections.IEnumerable
     {
@@ -340,7 +340,7 @@ namespace VtChartLib6
         /// declaration order, and the order here differs from the class (Add, Remove, then
         /// get__Item), which follows the vtable order of the type library.
         /// </summary>
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
@@ -356,15 +356,15 @@ namespace VtChartLib6
 
         [return: MarshalAs(UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.SpecialName()]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispId(4)]
         Attribute get__Item([In()] short Index);
     }
     
     [GuidAttribute("2C724BE5-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class CoorClass : IVcCoor, Coor
     {
         /// <summary>
@@ -385,8 +385,8 @@ namespace VtChartLib6
     
     [GuidAttribute("2C724BE7-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class Coor3Class : IVcCoor3, Coor3
     {
         /// <summary>
@@ -407,8 +407,8 @@ namespace VtChartLib6
     [System.Reflection.DefaultMemberAttribute("_Text")]
     [GuidAttribute("2C724C07-A87B-11D1-8027-00A0C903B2B1")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class FootnoteClass : IVcFootnote, Footnote
     {
         /// <summary>
@@ -428,9 +428,9 @@ namespace VtChartLib6
     }
     
     [GuidAttribute("2C724C0B-A87B-11D1-8027-00A0C903B2B1")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ComImportAttribute()]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class DataGridClass : IVcDataGrid, DataGrid
     {
         /// <summary>
@@ -604,9 +604,9 @@ namespace VtChartLib6
     }
     
     [GuidAttribute("2C724C53-A87B-11D1-8027-00A0C903B2B1")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ComImportAttribute()]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class DateScaleClass : IVcDateScale, DateScale
     {
         
